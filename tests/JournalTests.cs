@@ -19,7 +19,7 @@ public class JournalTests
 		var timer = new Timer { Interval = 100 };
 		timer.Tick += (sender, e) =>
 		{
-			foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+			foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
 			{
 				shown.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
 				form.Close();
