@@ -15,6 +15,8 @@ public class JournalTests
 	{
 		Environment.SetEnvironmentVariable("NXOPEN_WORK_PART", "part.prt");
 		Console.SetIn(new StringReader("bolt\nnut\n\n"));
+		var output = new StringWriter();
+		Console.SetOut(output);
 		var shown = new List<string>();
 		var timer = new Timer { Interval = 100 };
 		timer.Tick += (sender, e) =>
@@ -29,6 +31,7 @@ public class JournalTests
 		Move_Selected_Objects_to_Layer.Main();
 		timer.Stop();
 		Assert.Equal(new[] { Path.GetFullPath("part.prt"), Path.GetFullPath("part.prt") }, shown);
+		Assert.Equal(2, output.ToString().Split('\n').Count(line => line.EndsWith("Listing Window")));
 	}
 
 	[Fact]
