@@ -15,7 +15,7 @@ namespace ConsoleApplication1
 			NXOpen.NXObject nXObject = null;
 			Part workPart = NXOpen.Session.GetSession().Parts.Work;
 			// The path is read once, before the loop, so each message box shows the same path.
-			str = workPart.FullPath.ToString();
+			str = workPart.FullPath;
 			// select_object returns a boxed Selection.Response, so the loop compares by value
 			// through Operators; the loop keeps prompting until a pick is cancelled or backed out
 			// of.
