@@ -10,19 +10,19 @@ namespace ConsoleApplication1
 		[STAThread]
 		public static void Main()
 		{
-			string str;
+			string workPartPath;
 			ListingWindow listingWindow = NXOpen.Session.GetSession().ListingWindow;
 			NXOpen.NXObject nXObject = null;
 			Part workPart = NXOpen.Session.GetSession().Parts.Work;
 			// The path is read once, before the loop, so each message box shows the same path.
-			str = workPart.FullPath;
+			workPartPath = workPart.FullPath;
 			// select_object returns a boxed Selection.Response, so the loop compares by value
 			// through Operators; the loop keeps prompting until a pick is cancelled or backed out
 			// of.
 			while (Operators.ConditionalCompareObjectEqual(Move_Selected_Objects_to_Layer.select_object(ref nXObject), Selection.Response.Ok, false))
 			{
 				listingWindow.Open();
-				Interaction.MsgBox(str, MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(workPartPath, MsgBoxStyle.OkOnly, null);
 			}
 		}
 
