@@ -30,7 +30,7 @@ namespace ConsoleApplication1
 		{
 			NXOpen.UI uI = NXOpen.UI.GetUI();
 			Point3d point3d = new Point3d();
-			string item = "Select an object";
+			string message = "Select an object";
 			// Two mask entries, one per selectable type; Subtype 0 is used for each.
 			Selection.MaskTriple[] maskTripleArray = new Selection.MaskTriple[2];
 			maskTripleArray[0].Type = 70;
@@ -41,7 +41,7 @@ namespace ConsoleApplication1
 			maskTripleArray[1].SolidBodySubtype = 0;
 			Selection.SelectionScope selectionScope = Selection.SelectionScope.WorkPart;
 			Selection.SelectionAction selectionAction = Selection.SelectionAction.ClearAndEnableSpecific;
-			Selection.Response response = uI.SelectionManager.SelectObject(item, "Selection", selectionScope, selectionAction, true, false, maskTripleArray, out obj, out point3d);
+			Selection.Response response = uI.SelectionManager.SelectObject(message, "Selection", selectionScope, selectionAction, true, false, maskTripleArray, out obj, out point3d);
 			// Both a pick by cursor and a pick by name count as success; every other response,
 			// including Back, is reported as Cancel.
 			if (response == Selection.Response.ObjectSelectedByName || response == Selection.Response.ObjectSelected)
