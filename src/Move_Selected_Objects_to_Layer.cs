@@ -12,14 +12,14 @@ namespace ConsoleApplication1
 		{
 			string workPartPath;
 			ListingWindow listingWindow = NXOpen.Session.GetSession().ListingWindow;
-			NXOpen.NXObject nXObject = null;
+			NXOpen.NXObject selectedObject = null;
 			Part workPart = NXOpen.Session.GetSession().Parts.Work;
 			// The path is read once, before the loop, so each message box shows the same path.
 			workPartPath = workPart.FullPath;
 			// select_object returns a boxed Selection.Response, so the loop compares by value
 			// through Operators; the loop keeps prompting until a pick is cancelled or backed out
 			// of.
-			while (Operators.ConditionalCompareObjectEqual(Move_Selected_Objects_to_Layer.select_object(ref nXObject), Selection.Response.Ok, false))
+			while (Operators.ConditionalCompareObjectEqual(Move_Selected_Objects_to_Layer.select_object(ref selectedObject), Selection.Response.Ok, false))
 			{
 				listingWindow.Open();
 				Interaction.MsgBox(workPartPath, MsgBoxStyle.OkOnly, null);
@@ -28,7 +28,7 @@ namespace ConsoleApplication1
 
 		public static object select_object(ref NXOpen.NXObject obj)
 		{
-			NXOpen.UI uI = NXOpen.UI.GetUI();
+			NXOpen.UI ui = NXOpen.UI.GetUI();
 			Point3d point3d = new Point3d();
 			string message = "Select an object";
 			// Two mask entries, one per selectable type; Subtype 0 is used for each.
@@ -41,7 +41,7 @@ namespace ConsoleApplication1
 			maskTripleArray[1].SolidBodySubtype = 0;
 			Selection.SelectionScope selectionScope = Selection.SelectionScope.WorkPart;
 			Selection.SelectionAction selectionAction = Selection.SelectionAction.ClearAndEnableSpecific;
-			Selection.Response response = uI.SelectionManager.SelectObject(message, "Selection", selectionScope, selectionAction, true, false, maskTripleArray, out obj, out point3d);
+			Selection.Response response = ui.SelectionManager.SelectObject(message, "Selection", selectionScope, selectionAction, true, false, maskTripleArray, out obj, out point3d);
 			// Both a pick by cursor and a pick by name count as success; every other response,
 			// including Back, is reported as Cancel.
 			if (response == Selection.Response.ObjectSelectedByName || response == Selection.Response.ObjectSelected)
